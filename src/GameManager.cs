@@ -413,13 +413,12 @@ public class GameManager : MonoBehaviour
 	void Update ()
 	{
         
-		// Escape closes the pause menu if it is open and restores normal time. Otherwise it leaves
+		// Escape closes the pause menu if it is open, as the play button does. Otherwise it leaves
 		// the level for the level-select scene.
 		if (Input.GetKeyDown(KeyCode.Escape))
         {
 			if (pauseCanvas.enabled) {
-				pauseCanvas.enabled = false;
-				Time.timeScale = 1;
+				playBt ();
 			} else
             {
 
@@ -499,13 +498,13 @@ public class GameManager : MonoBehaviour
     
 	/// <summary>
 	/// Restores time and sets the volume from the saved "soundslider" value. If that key is
-	/// missing, the volume comes back as 0 and the game stays silent.
+	/// missing, the volume comes back at full (1), the listener's own starting volume.
 	/// </summary>
 	public void playBt ()
     {
 		pauseCanvas.enabled = false;
 		Time.timeScale = 1;
-		AudioListener.volume = PlayerPrefs.GetFloat ("soundslider");
+		AudioListener.volume = PlayerPrefs.GetFloat ("soundslider", 1);
 	}
 	
 	/// <summary>

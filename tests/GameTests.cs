@@ -155,7 +155,7 @@ public class GameTests
 	}
 
 	[Fact]
-	public void PauseFreezesAndMutesThenPlayResumes ()
+	public void PauseFreezesAndMutesThenPlayGivesBackTheSavedSoundLevel ()
 	{
 		GameScene scene = Begin (5);
 		PlayerPrefs.SetFloat ("soundslider", 0.4f);
@@ -171,7 +171,17 @@ public class GameTests
 	}
 
 	[Fact]
-	public void EscapeWhilePausedClosesThePauseMenu ()
+	public void PlayWithNoSavedSoundLevelGivesFullVolume ()
+	{
+		GameScene scene = Begin (5);
+		scene.Act ("pause");
+		scene.Act ("play");
+
+		Assert.Equal (1f, AudioListener.volume);
+	}
+
+	[Fact]
+	public void EscapeWhilePausedClosesThePauseMenuWithTimeAndSound ()
 	{
 		GameScene scene = Begin (5);
 		scene.Act ("pause");
@@ -179,6 +189,7 @@ public class GameTests
 
 		Assert.False (scene.manager.pauseCanvas.enabled);
 		Assert.Equal (1f, Time.timeScale);
+		Assert.Equal (1f, AudioListener.volume);
 		Assert.Null (EngineLoop.sceneAsked);
 	}
 
