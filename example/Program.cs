@@ -84,12 +84,14 @@ public class GameScene
 	}
 
 	/// <summary>Runs frames for that much unscaled time, each an Update and the rest of the engine's frame,
-	/// until the scene ends.</summary>
+	/// until a frame ends the scene.</summary>
 	public void Frames (float seconds)
 	{
-		for (int i = 0; i < Math.Max (1, (int)Math.Round (seconds / FrameTime)) && EngineLoop.sceneAsked == null; i++) {
+		for (int i = 0; i < Math.Max (1, (int)Math.Round (seconds / FrameTime)); i++) {
 			Call (() => manager.gameObject.SendMessage ("Update"), "Update");
 			EngineLoop.EndFrame (FrameTime);
+			if (EngineLoop.sceneAsked != null)
+				break;
 		}
 	}
 
