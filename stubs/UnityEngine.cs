@@ -185,6 +185,7 @@ namespace UnityEngine
 	public static class PlayerPrefs
 	{
 		static readonly string file = Path.Combine (AppContext.BaseDirectory, "PlayerPrefs.txt");
+		static Dictionary<string, string> values;
 
 		public static int GetInt (string key, int defaultValue = 0)
 		{
@@ -211,19 +212,22 @@ namespace UnityEngine
 		public static void DeleteAll ()
 		{
 			File.Delete (file);
+			values = null;
 		}
 
+		/// <summary>The file is read once; every Set writes it again.</summary>
 		static Dictionary<string, string> Read ()
 		{
-			if (!File.Exists (file))
-				return new Dictionary<string, string> ();
-			return File.ReadAllLines (file).Select (line => line.Split ('\t')).ToDictionary (p => p [0], p => p [1]);
+			if (values == null)
+				values = File.Exists (file)
+					? File.ReadAllLines (file).Select (line => line.Split ('\t')).ToDictionary (p => p [0], p => p [1])
+					: new Dictionary<string, string> ();
+			return values;
 		}
 
 		static void Write (string key, string value)
 		{
-			Dictionary<string, string> values = Read ();
-			values [key] = value;
+			Read () [key] = value;
 			File.WriteAllLines (file, values.Select (p => p.Key + "\t" + p.Value));
 		}
 	}
