@@ -85,10 +85,8 @@ namespace UnityEngine
 		public void SendMessage (string methodName)
 		{
 			foreach (MonoBehaviour behaviour in components.OfType<MonoBehaviour> ().ToList ()) {
-				MethodInfo method = behaviour.GetType ().GetMethod (methodName,
-					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
 				try {
-					method?.Invoke (behaviour, null);
+					behaviour.Method (methodName)?.Invoke (behaviour, null);
 				} catch (TargetInvocationException e) {
 					ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 				}
@@ -119,10 +117,16 @@ namespace UnityEngine
 		/// loop resumes it. A name that no method has starts nothing.</summary>
 		public void StartCoroutine (string methodName)
 		{
-			MethodInfo method = GetType ().GetMethod (methodName,
-				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
+			MethodInfo method = Method (methodName);
 			if (method != null)
 				EngineLoop.Resume ((IEnumerator)method.Invoke (this, null));
+		}
+
+		/// <summary>The method of that name, of any access and with no parameters, or null.</summary>
+		internal MethodInfo Method (string methodName)
+		{
+			return GetType ().GetMethod (methodName,
+				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
 		}
 	}
 
@@ -303,8 +307,7 @@ namespace UnityEngine
 		/// <summary>Ends the current scene, if any, and starts an empty one.</summary>
 		public static void NewScene ()
 		{
-			sceneObjects.Clear ();
-			waiting.Clear ();
+			EndScene ();
 			Input.keysDown.Clear ();
 			sceneAsked = null;
 		}
@@ -325,10 +328,15 @@ namespace UnityEngine
 				Resume (wait.Value);
 			}
 			Input.keysDown.Clear ();
-			if (sceneAsked != null) {
-				sceneObjects.Clear ();
-				waiting.Clear ();
-			}
+			if (sceneAsked != null)
+				EndScene ();
+		}
+
+		/// <summary>Drops the scene's objects and their coroutines.</summary>
+		static void EndScene ()
+		{
+			sceneObjects.Clear ();
+			waiting.Clear ();
 		}
 
 		/// <summary>Runs a coroutine to its next yield; a WaitForSeconds holds it for that much
