@@ -66,7 +66,7 @@ public class GameScene
 		case "acc": Click (manager.accbttn, manager.accbt, "accbt"); break;
 		case "steer": Click (manager.steerbttn, manager.steerbt, "steerbt"); break;
 		case "buttons": Click (manager.btbttn, manager.buttonbt, "buttonbt"); break;
-		case "sensitivity": Call (() => manager.sensitivitySlider.value = Value (parts), "ValueChangeCheck"); break;
+		case "sensitivity": float value = Value (parts); Call (() => manager.sensitivitySlider.value = value, "ValueChangeCheck"); break;
 		case "gas": Press (car => car.gasPedalUI); break;
 		case "brake": Press (car => car.brakePedalUI); break;
 		case "wait": seconds = Value (parts); break;

@@ -445,13 +445,14 @@ public class GameManager : MonoBehaviour
     }
 
 	/// <summary>
-	/// Time is restored first because pauseBt freezes it, and a paused timescale would otherwise
-	/// carry into the reloaded scene.
+	/// Time and sound are restored first because pauseBt freezes and mutes them, and a paused
+	/// timescale or a muted listener would otherwise carry into the reloaded scene.
 	/// </summary>
 	public void restartBt ()
     {
 		
 		Time.timeScale = 1;
+		AudioListener.volume = PlayerPrefs.GetFloat ("soundslider", 1);
         // Each level range has its own scene: levels 1 to 20 use "main", 21 to 80 use "main2", and
         // 81 to 100 use "main3". The coordinates in the matching level methods belong to that
         // scene. A level outside 1 to 100 loads nothing.
@@ -575,12 +576,13 @@ public class GameManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Restores normal time before leaving, because a paused timescale would otherwise carry into
-	/// the "Splash" scene.
+	/// Restores normal time and sound before leaving, because a paused timescale or a muted
+	/// listener would otherwise carry into the "Splash" scene.
 	/// </summary>
 	public void homeBt ()
     {
 		Time.timeScale = 1;
+		AudioListener.volume = PlayerPrefs.GetFloat ("soundslider", 1);
 		Application.LoadLevel ("Splash");
 	}
 

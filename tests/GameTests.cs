@@ -136,6 +136,7 @@ public class GameTests
 
 		Assert.Equal (25f, PlayerPrefs.GetFloat ("sensitivitySteering"));
 		Assert.Equal (25f, Car.steerAngle);
+		Assert.Throws<System.ArgumentException> (() => scene.Act ("sensitivity=abc"));
 	}
 
 	[Fact]
@@ -207,24 +208,26 @@ public class GameTests
 	[InlineData (21, "main2")]
 	[InlineData (100, "main3")]
 	[InlineData (101, null)]
-	public void RestartLoadsTheLevelsSceneWithTimeRestored (int level, string sceneName)
+	public void RestartLoadsTheLevelsSceneWithTimeAndSoundRestored (int level, string sceneName)
 	{
 		GameScene scene = Begin (level);
 		scene.Act ("pause");
 		scene.Act ("restart");
 
 		Assert.Equal (1f, Time.timeScale);
+		Assert.Equal (1f, AudioListener.volume);
 		Assert.Equal (sceneName, EngineLoop.sceneAsked);
 	}
 
 	[Fact]
-	public void HomeLoadsSplashWithTimeRestored ()
+	public void HomeLoadsSplashWithTimeAndSoundRestored ()
 	{
 		GameScene scene = Begin (5);
 		scene.Act ("pause");
 		scene.Act ("home");
 
 		Assert.Equal (1f, Time.timeScale);
+		Assert.Equal (1f, AudioListener.volume);
 		Assert.Equal ("Splash", EngineLoop.sceneAsked);
 	}
 }
