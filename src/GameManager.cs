@@ -609,7 +609,7 @@ public class GameManager : MonoBehaviour
     public void level1()
     {
 		// The car's position and rotation only fit the "main" scene used for levels 1 to 20.
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3 (14f, 1.34f, 50.36f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3 (14f, 1.34f, 50.36f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (17.31f, 1.35f, 31.96f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
@@ -620,14 +620,14 @@ public class GameManager : MonoBehaviour
     public void level2()
     {
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(19.40f,1.34f,33.70f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(19.40f,1.34f,33.70f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (17.25f, 1.35f, 55.39f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
     }
     public void level3()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(28.8f,1.34f,40.75999f), Quaternion.Euler(0f,270,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(28.8f,1.34f,40.75999f), Quaternion.Euler(0f,270,0f));
 		parkarea.transform.position = new Vector3 (12.05f, 1.35f, 30.65f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
@@ -635,14 +635,14 @@ public class GameManager : MonoBehaviour
     public void level4()
     {
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level1car"), new Vector3(16.40f,1.34f,42.80f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level1car"), new Vector3(16.40f,1.34f,42.80f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (27.81f, 1.35f, 56.84f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
     }
     public void level5()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level5car"), new Vector3(31.5508203f,1.34f,30.223740f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level5car"), new Vector3(31.5508203f,1.34f,30.223740f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (31.23f, 1.35f, 41.83f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0f);
 		transform.rotation=Quaternion.Euler (0f, 0,0f);
@@ -651,14 +651,14 @@ public class GameManager : MonoBehaviour
     public void level6()
     {
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(30.18f,1.34f,34.05f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(30.18f,1.34f,34.05f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (16.94f, 1.35f, 58.35f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 90, 0f);
     }
     public void level7()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level1car"), new Vector3(2.45f,1.34f,40.84f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level1car"), new Vector3(2.45f,1.34f,40.84f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (31.31f, 1.35f, 30.91f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
@@ -666,7 +666,7 @@ public class GameManager : MonoBehaviour
     public void level8()
     {
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(31.23f,1.34f,30.976920f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(31.23f,1.34f,30.976920f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (2.63f, 1.35f, 34.2f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
@@ -674,35 +674,35 @@ public class GameManager : MonoBehaviour
     public void level9()
     {
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level5car"), new Vector3(29.76f,1.34f,29.19f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level5car"), new Vector3(29.76f,1.34f,29.19f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (31.18f, 1.35f, 56.72f);
 		parkarea.transform.rotation = Quaternion.Euler (0f,180f, 0f);
 		transform.rotation=Quaternion.Euler (0f, 90f, 0f);
     }
     public void level10()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level1car"), new Vector3(16.74f,1.34f,58.32f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level1car"), new Vector3(16.74f,1.34f,58.32f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (31.24f, 1.35f, 30.83f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0f);
 		transform.rotation=Quaternion.Euler (0f, 0, 0f);
     }
     public void level11()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(31.31998f,1.34f,58.90f), Quaternion.Euler(0f,270,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(31.31998f,1.34f,58.90f), Quaternion.Euler(0f,270,0f));
 		parkarea.transform.position = new Vector3 (16.87f, 1.35f, 43.78f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
     }
     public void level12()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level5car"), new Vector3(29.7f,1.34f,57.25f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level5car"), new Vector3(29.7f,1.34f,57.25f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (16.91f, 1.35f, 30.23f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 0,0f);
     }
     public void level13()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(3.28006f,1.34f,59.7681f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(3.28006f,1.34f,59.7681f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (29.65f, 1.35f, 29.16f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0f);
 		transform.rotation=Quaternion.Euler (0f, 90, 0f);
@@ -710,14 +710,14 @@ public class GameManager : MonoBehaviour
     public void level14()
     {
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(4.35232800f,1.33338600f,50.11f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(4.35232800f,1.33338600f,50.11f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (29.62f, 1.35f, 50.14f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 0, 0f);
     }
     public void level15()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level1car"), new Vector3(24.96f,1.33338600f,58.30f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level1car"), new Vector3(24.96f,1.33338600f,58.30f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (31.55f, 1.35f, 30.30f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
@@ -725,14 +725,14 @@ public class GameManager : MonoBehaviour
     public void level16()
     {
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level5car"), new Vector3(4.22f,1.33338600f,34.19f), Quaternion.Euler(0f,270,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level5car"), new Vector3(4.22f,1.33338600f,34.19f), Quaternion.Euler(0f,270,0f));
 		parkarea.transform.position = new Vector3 (29.83f, 1.35f, 29.56f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 270, 0f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
     }
     public void level17()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(26.55f,1.33338600f,28.89f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(26.55f,1.33338600f,28.89f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (7.79f, 1.35f, 47.03f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
@@ -740,21 +740,21 @@ public class GameManager : MonoBehaviour
     public void level18()
     {
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level1car"), new Vector3(20.95f,1.33338600f,27.70f), Quaternion.Euler(0f,90,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level1car"), new Vector3(20.95f,1.33338600f,27.70f), Quaternion.Euler(0f,90,0f));
 		parkarea.transform.position = new Vector3 (10.00f, 1.35f, 47.95f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 121,0f);
 		transform.rotation=Quaternion.Euler (0f, 90, 0f);
     }
     public void level19()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level5car"), new Vector3(23.60f,1.33338600f,59.19f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level5car"), new Vector3(23.60f,1.33338600f,59.19f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (30.00f, 1.35f, 32.19f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
     }
     public void level20()
     {
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level3car"), new Vector3(13.09883f,1.33338600f,58.78f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3(13.09883f,1.33338600f,58.78f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (18.48f, 1.35f, 45.42f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180f,0f);
 		transform.rotation=Quaternion.Euler (0f, 270,0f);
@@ -765,7 +765,7 @@ public class GameManager : MonoBehaviour
     /// </summary>
     public void level21(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level21car"), new Vector3(30.06f,1.33338600f,33.20f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3(30.06f,1.33338600f,33.20f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (9.97f, 1.35f, 36.72f);
 		// Bays may sit at angles that are not right angles. Only the Y axis is rotated.
 		parkarea.transform.rotation = Quaternion.Euler (0f, 135.30f, 0);
@@ -773,314 +773,314 @@ public class GameManager : MonoBehaviour
 	}
     public void level22(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level21car"), new Vector3(0.55f,1.33338600f,58.92f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3(0.55f,1.33338600f,58.92f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (31.50f, 1.35f, 57.40f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
     public void level23(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level23car"), new Vector3(25.32f,1.33338600f,46.18f), Quaternion.Euler(0f,185f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3(25.32f,1.33338600f,46.18f), Quaternion.Euler(0f,185f,0f));
 		parkarea.transform.position = new Vector3 (3.55f, 1.35f, 43.81f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 185f,0f);
 	}
     public void level24(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level21car"), new Vector3(16.65394f,1.33338600f,30.60f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3(16.65394f,1.33338600f,30.60f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (29.98f, 1.35f, 58.74f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 270, 0f);
 		transform.rotation=Quaternion.Euler (0f, 180,0f);
 	}
     public void level25(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level14car"), new Vector3(0.92f,1.33338600f,58.76f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3(0.92f,1.33338600f,58.76f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (31.57f, 1.35f, 30.25f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
     public void level26(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level22car"), new Vector3(22.14f,1.33338600f,46.94f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3(22.14f,1.33338600f,46.94f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (12.16f, 1.35f, 53.74f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
     public void level27(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level23car"), new Vector3(31.82f,1.33338600f,32.50f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3(31.82f,1.33338600f,32.50f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (2.18f, 1.35f, 57.50f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 0, 0f);
 	}
     public void level28(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level14car"), new Vector3(1.7f,1.33338600f,45.9f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3(1.7f,1.33338600f,45.9f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (25.65f, 1.35f, 45.44f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
     public void level29(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level21car"), new Vector3(11.35f,1.33338600f,44.03f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3(11.35f,1.33338600f,44.03f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (26.12f, 1.35f, 45.45f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		transform.rotation=Quaternion.Euler (0f, 90, 0f);
 	}
     public void level30(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level22car"), new Vector3(3.52f,1.33338600f,58.30f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3(3.52f,1.33338600f,58.30f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (2.34f, 1.35f, 30.24f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
     public void level31(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level23car"), new Vector3(5.7f,1.33338600f,58.75f), Quaternion.Euler(0f,134.94f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3(5.7f,1.33338600f,58.75f), Quaternion.Euler(0f,134.94f,0f));
 		parkarea.transform.position = new Vector3 (24.29f, 1.35f, 33.67f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 134.94f, 0f);
 	}
 	public void level32(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level14car"), new Vector3(17.78f,1.33338600f,38.69f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3(17.78f,1.33338600f,38.69f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (7.22f, 1.35f, 33.90f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 223.65f, 0);
 		transform.rotation=Quaternion.Euler (0f, 0f,0f);
 	}
     public void level33(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level25car"), new Vector3(13.18f,1.33338600f,44.65f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level25car"), new Vector3(13.18f,1.33338600f,44.65f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (28.13f, 1.35f, 43.66f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		transform.rotation=Quaternion.Euler (0f, 0f,0f);
 	}
     public void level34(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level21car"), new Vector3(31.97f,1.33338600f,54.91f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3(31.97f,1.33338600f,54.91f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (4.07f, 1.35f, 51.36f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
     public void level35(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level22car"), new Vector3(2.58706f,1.33338600f,37.18491f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3(2.58706f,1.33338600f,37.18491f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (14.14f, 1.35f, 45.42f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f,0f);
 		transform.rotation=Quaternion.Euler (0f, 0f, 0f);
 	}
     public void level36(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level14car"), new Vector3(32.4844200f,1.33338600f,39.92547f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3(32.4844200f,1.33338600f,39.92547f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (7.36f, 1.35f, 38.31f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		transform.rotation=Quaternion.Euler (0f, 180f, 0f);
 	}
     public void level37(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level25car"), new Vector3(3.78f,1.33338600f,36.877110f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level25car"), new Vector3(3.78f,1.33338600f,36.877110f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (27.61f, 1.35f, 56.37f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 0f,0f);
 	}
     public void level38(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level23car"), new Vector3(7.46f,1.33338600f,58.42f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3(7.46f,1.33338600f,58.42f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (20.72f, 1.35f, 47.11f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		transform.rotation=Quaternion.Euler (0f, 180f, 0f);
 	}
     public void level39(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level21car"), new Vector3(17.03f,1.33338600f,59.85f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3(17.03f,1.33338600f,59.85f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (11.44f, 1.35f, 39.36f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		transform.rotation=Quaternion.Euler (0f, 90f,0f);
 	}
     public void level40(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level14car"), new Vector3(3.91f,1.33338600f,32.53f), Quaternion.Euler(0f,229.360100f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3(3.91f,1.33338600f,32.53f), Quaternion.Euler(0f,229.360100f,0f));
 		parkarea.transform.position = new Vector3 (24.42f, 1.35f, 52.12f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		transform.rotation=Quaternion.Euler (0f, 229.360100f,0f);
 	}
     public void level41(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(16.89f,1.33338600f,44.28f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(16.89f,1.33338600f,44.28f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (15.30f, 1.35f, 59.72f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		transform.rotation=Quaternion.Euler (0f, 90f,0f);
 	}
     public void level42(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(28.8f,1.33338600f,38.8f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(28.8f,1.33338600f,38.8f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (28.85f, 1.35f, 52.11f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		transform.rotation=Quaternion.Euler (0f, 90f,0f);
 	}
     public void level43(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level42car"), new Vector3(0.931816100f,1.33338600f,46.72609f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level42car"), new Vector3(0.931816100f,1.33338600f,46.72609f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (26.29f, 1.35f, 29.07f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 0f,0f);
 	}
     public void level44(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(15.792510f,1.33338600f,43.74f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(15.792510f,1.33338600f,43.74f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (21.76f, 1.35f, 43.78f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 180f,0f);
 	}
     public void level45(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level42car"), new Vector3(17.12222f,1.33338600f,44.10435f), Quaternion.Euler(0f,270,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level42car"), new Vector3(17.12222f,1.33338600f,44.10435f), Quaternion.Euler(0f,270,0f));
 		parkarea.transform.position = new Vector3 (2.74f, 1.35f, 53.10f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 270,0f);
 	}
     public void level46(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(8.19f,1.33338600f,43.43f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(8.19f,1.33338600f,43.43f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (30.41f, 1.35f, 35.15f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 270f,0f);
 	}
     public void level47(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level44car"), new Vector3(1.29f,1.33338600f,43.60f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3(1.29f,1.33338600f,43.60f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (25.34f, 1.35f, 40.29f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 44.46f,0);
 		transform.rotation=Quaternion.Euler (0f, 0,0f);
 	}
     public void level48(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(31.57f,1.33338600f,45.08f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(31.57f,1.33338600f,45.08f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (11.59f, 1.35f, 34.08f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 44.46f, 0);
 		transform.rotation=Quaternion.Euler (0f, 90f, 0f);
 	}
     public void level49(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(22f,1.33338600f,31.72f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(22f,1.33338600f,31.72f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (16.9f, 1.35f, 50.80f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 135.37f,0f);
 		transform.rotation=Quaternion.Euler (0f, 0, 0f);
 	}
     public void level50(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level44car"), new Vector3(17.05f,1.33338600f,43.99f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3(17.05f,1.33338600f,43.99f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (26.10f, 1.35f, 52.12f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		transform.rotation=Quaternion.Euler (0f, 180,0f);
 	}
     public void level51(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(13.17f,1.33338600f,47.088600f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(13.17f,1.33338600f,47.088600f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (31.40f, 1.35f, 48.88f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 180,0f);
 	}
     public void level52(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(18.65f,1.33338600f,40.55f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(18.65f,1.33338600f,40.55f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (13.22f, 1.35f, 41.52f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 90,0f);
 	}
     public void level53(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level44car"), new Vector3(22.17f,1.33338600f,36.71f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3(22.17f,1.33338600f,36.71f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (23.82f, 1.35f, 49.32f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 90,0f);
 	}
     public void level54(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(27.79f,1.33338600f,43.70f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(27.79f,1.33338600f,43.70f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (5.90f, 1.35f, 43.83f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 180,0f);
 	}
     public void level55(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(16.67f,1.33338600f,44.54f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(16.67f,1.33338600f,44.54f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (26.14f, 1.35f, 43.79f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 180f,0f);
 	}
     public void level56(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level42car"), new Vector3(16.40f,1.33338600f,51.76f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level42car"), new Vector3(16.40f,1.33338600f,51.76f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (13.75f, 1.35f, 30.98f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		transform.rotation=Quaternion.Euler (0f, 90f,0f);
 	}
     public void level57(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(10.05f,1.33338600f,37.54f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(10.05f,1.33338600f,37.54f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (29.41f, 1.35f, 47.04f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 180,0f);
 	}
     public void level58(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(16.47f,1.33338600f,48.85113f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(16.47f,1.33338600f,48.85113f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (25.66f, 1.35f, 34.84f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 135f, 0);
 		transform.rotation=Quaternion.Euler (0f, 0, 0f);
 	}
     public void level59(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(11.39f,1.33338600f,50.70f), Quaternion.Euler(0f,325.8f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(11.39f,1.33338600f,50.70f), Quaternion.Euler(0f,325.8f,0f));
 		parkarea.transform.position = new Vector3 (13.04f, 1.35f, 34.97f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 204, 0);
 		transform.rotation=Quaternion.Euler (0f, 325.8f,0f);
 	}
     public void level60(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(16.92419f,1.33338600f,56.42358f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(16.92419f,1.33338600f,56.42358f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (25.66f, 1.35f, 34.83f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 135, 0);
 		transform.rotation=Quaternion.Euler (0f, 0,0f);
 	}
     public void level61(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level44car"), new Vector3(8.41f,1.33338600f,38.75f), Quaternion.Euler(0f,139.98f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3(8.41f,1.33338600f,38.75f), Quaternion.Euler(0f,139.98f,0f));
 		parkarea.transform.position = new Vector3 (21.77f, 1.35f, 43.79f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 139.98f,0f);
 	}
     public void level62(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(24.33f,1.33338600f,52.25f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(24.33f,1.33338600f,52.25f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (8.95f, 1.35f, 40.57f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 0,0f);
 	}
     public void level63(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(2.26f,1.33338600f,58.44080f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(2.26f,1.33338600f,58.44080f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (31.99f, 1.35f, 29.94f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 180f,0f);
 	}
     public void level64(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(16.60597f,1.33338600f,43.63217f), Quaternion.Euler(0f,270,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(16.60597f,1.33338600f,43.63217f), Quaternion.Euler(0f,270,0f));
 		parkarea.transform.position = new Vector3 (6.28f, 1.35f, 52.78f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		transform.rotation=Quaternion.Euler (0f, 270f, 0f);
 	}
     public void level65(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level44car"), new Vector3(31.70f,1.33338600f,57.55f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3(31.70f,1.33338600f,57.55f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (2.13f, 1.35f, 30.01f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		transform.rotation=Quaternion.Euler (0f, 0,0f);
 	}
     public void level66(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(16.38f,1.33338600f,39.74f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(16.38f,1.33338600f,39.74f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (16.96f, 1.35f, 56.280f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90,0f);
 		transform.rotation=Quaternion.Euler (0f, 90f, 0f);
 	}
     public void level67(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(31.83f,1.33338600f,43.51f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(31.83f,1.33338600f,43.51f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (3.37f, 1.35f, 28.45f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
     public void level68(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level43car"), new Vector3(0.98f,1.33338600f,52.23f), Quaternion.Euler(0f,338.58f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3(0.98f,1.33338600f,52.23f), Quaternion.Euler(0f,338.58f,0f));
 		parkarea.transform.position = new Vector3 (21.69f, 1.35f, 50.47f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 158f,0f);
 		transform.rotation=Quaternion.Euler (0f,338.58f,0f);
 	}
     public void level69(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level41car"), new Vector3(33.43f,1.33338600f,47.03f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3(33.43f,1.33338600f,47.03f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (16.95f, 1.35f, 55.44f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 181.31f, 0);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
     public void level70(){
 		StartCoroutine ("waitfordisplay");
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level42car"), new Vector3(29.95034f,1.33338600f,58.74976f), Quaternion.Euler(0f,270,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level42car"), new Vector3(29.95034f,1.33338600f,58.74976f), Quaternion.Euler(0f,270,0f));
 		parkarea.transform.position = new Vector3 (6.05f, 1.35f, 57.55f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180.31f, 0);
 		transform.rotation=Quaternion.Euler (0f, 270f, 0f);
@@ -1090,7 +1090,7 @@ public class GameManager : MonoBehaviour
 	/// vehicles. Each level reloads its scene, so this scale does not carry over to levels 1 to 70.
 	/// </summary>
 	public void level71(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level71car"), new Vector3(17.26f,1.33338600f,58.88f), Quaternion.Euler(0f,90,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level71car"), new Vector3(17.26f,1.33338600f,58.88f), Quaternion.Euler(0f,90,0f));
 		parkarea.transform.position = new Vector3 (9.81f, 1.35f, 32.54f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1101,7 +1101,7 @@ public class GameManager : MonoBehaviour
 		// Replaces the notice text in the same frame the notice is shown. Levels 71 to 100 that
 		// start waitfordisplay without setting this text show whatever the text field held before.
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level74car"), new Vector3(12.30f,1.33338600f,54.90f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3(12.30f,1.33338600f,54.90f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (32.09f, 1.35f, 56.06f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1110,7 +1110,7 @@ public class GameManager : MonoBehaviour
 	public void level73(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level72car"), new Vector3(3.54f,1.33338600f,55.51f), Quaternion.Euler(0f,180,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3(3.54f,1.33338600f,55.51f), Quaternion.Euler(0f,180,0f));
 		parkarea.transform.position = new Vector3 (19.37f, 1.35f, 49.39f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90,0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1119,7 +1119,7 @@ public class GameManager : MonoBehaviour
 	public void level74(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(17.87563f,1.33338600f,56.28f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(17.87563f,1.33338600f,56.28f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (31.37f, 1.35f, 55.13f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1128,14 +1128,14 @@ public class GameManager : MonoBehaviour
 	public void level75(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level74car"), new Vector3(30.92f,1.33338600f,34.86f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3(30.92f,1.33338600f,34.86f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (2.51f, 1.35f, 51.73f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
 	public void level76(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(31.01f,1.33338600f,51.52f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(31.01f,1.33338600f,51.52f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (2.43f, 1.35f, 35.84f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1144,28 +1144,28 @@ public class GameManager : MonoBehaviour
 	public void level77(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level72car"), new Vector3(31.874410f,1.33338600f,55.68648f), Quaternion.Euler(0f,0,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3(31.874410f,1.33338600f,55.68648f), Quaternion.Euler(0f,0,0f));
 		parkarea.transform.position = new Vector3 (1.60f, 1.35f, 56.05f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 0f, 0f);
 	}
 	public void level78(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level71car"), new Vector3(17.8f,1.33338600f,43.81f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level71car"), new Vector3(17.8f,1.33338600f,43.81f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (5.50f, 1.35f, 55.380f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 225.10010f, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 180f, 0f);
 	}
 	public void level79(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(28.88f,1.33338600f,32.29f), Quaternion.Euler(0f,225.5f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(28.88f,1.33338600f,32.29f), Quaternion.Euler(0f,225.5f,0f));
 		parkarea.transform.position = new Vector3 (16.94f, 1.35f, 59.36f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90f, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 225.5f, 0f);
 	}
 	public void level80(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level72car"), new Vector3(16.09f,1.33338600f,35.79f), Quaternion.Euler(0f,90,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3(16.09f,1.33338600f,35.79f), Quaternion.Euler(0f,90,0f));
 		parkarea.transform.position = new Vector3 (5.55f, 1.35f, 55.45f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 225, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1178,7 +1178,7 @@ public class GameManager : MonoBehaviour
 	public void level81(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level71car"), new Vector3(46.72f,2.88f,25.50f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level71car"), new Vector3(46.72f,2.88f,25.50f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (-7.99f, 2.51f, 63.55f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1187,7 +1187,7 @@ public class GameManager : MonoBehaviour
 	public void level82(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-24.70f,2.88f,46.10f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-24.70f,2.88f,46.10f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (6.54f, 2.51f, 59.75f);
 		// A yaw of -90 is the same heading as 270.
 		parkarea.transform.rotation = Quaternion.Euler (0f, -90f, 0);
@@ -1197,28 +1197,28 @@ public class GameManager : MonoBehaviour
 	public void level83(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level72car"), new Vector3(7.90f,2.88f,50.80f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3(7.90f,2.88f,50.80f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (48.35f, 2.51f, 39.09f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 0, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
 	}
 	public void level84(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-32.058980f,2.88f,32.80991f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-32.058980f,2.88f,32.80991f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (39.60f, 2.51f, 25.29f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
 	public void level85(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level72car"), new Vector3(31.27396f,2.88f,51.21f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3(31.27396f,2.88f,51.21f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (21.76f, 2.51f, 32.20f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 270, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
 	}
 	public void level86(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-31.7228f,2.88f,36.14984f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-31.7228f,2.88f,36.14984f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (14.30f, 2.51f, 36.76f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 270, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1227,7 +1227,7 @@ public class GameManager : MonoBehaviour
 	public void level87(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level74car"), new Vector3(9.53f,2.88f,58.50f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3(9.53f,2.88f,58.50f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (-33.88f, 2.51f, 24.65f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 0, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1236,7 +1236,7 @@ public class GameManager : MonoBehaviour
 	public void level88(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-28.92f,2.88f,52.50f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-28.92f,2.88f,52.50f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (42.90f, 2.51f, 33.97f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 270, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1245,14 +1245,14 @@ public class GameManager : MonoBehaviour
 	public void level89(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level72car"), new Vector3(-33.70f,2.88f,48.10f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3(-33.70f,2.88f,48.10f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (49.10f, 2.51f, 28.70f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 0, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
 	public void level90(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-26.80f,2.88f,51.21f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-26.80f,2.88f,51.21f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (25.10f, 2.51f, 35.06f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 0, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1261,14 +1261,14 @@ public class GameManager : MonoBehaviour
 	public void level91(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(22.90f,2.88f,44.60f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(22.90f,2.88f,44.60f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (9.44f, 2.51f, 60.53f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 90, 0f);
 	}
 	public void level92(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level74car"), new Vector3(-29.50f,2.88f,50.10645f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3(-29.50f,2.88f,50.10645f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (22.70f, 2.51f, 45.40f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1277,7 +1277,7 @@ public class GameManager : MonoBehaviour
 	public void level93(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(50.18f,2.88f,24.60f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(50.18f,2.88f,24.60f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (-24.60f, 2.51f, 22.69f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 270, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1286,7 +1286,7 @@ public class GameManager : MonoBehaviour
 	public void level94(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level72car"), new Vector3(-24.97568f,2.88f,23.78094f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3(-24.97568f,2.88f,23.78094f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (50.03f, 2.51f, 23.60f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 270, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1295,21 +1295,21 @@ public class GameManager : MonoBehaviour
 	public void level95(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level71car"), new Vector3(-34.40f,2.88f,41.90f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level71car"), new Vector3(-34.40f,2.88f,41.90f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (45.00f, 2.51f, 59.93f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 180, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 180, 0f);
 	}
 	public void level96(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(45.2f,2.88f,60.00f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(45.2f,2.88f,60.00f), Quaternion.Euler(0f,0f,0f));
 		parkarea.transform.position = new Vector3 (-33.84f, 2.51f, 47.58f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 0, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 0, 0f);
 	}
 	public void level97(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level74car"), new Vector3(28.20f,2.88f,48.82f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3(28.20f,2.88f,48.82f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (-0.60f, 2.51f, 63.61f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1318,7 +1318,7 @@ public class GameManager : MonoBehaviour
 	public void level98(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(48.57005f,2.88f,24.10f), Quaternion.Euler(0f,90f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(48.57005f,2.88f,24.10f), Quaternion.Euler(0f,90f,0f));
 		parkarea.transform.position = new Vector3 (-26.08f, 2.51f, 26.02f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 0, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
@@ -1327,14 +1327,14 @@ public class GameManager : MonoBehaviour
 	public void level99(){
 		StartCoroutine ("waitfordisplay");
 		reversetxt.text = "park bus in reverse";
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level72car"), new Vector3(-25.89f,2.88f,26.10f), Quaternion.Euler(0f,270f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3(-25.89f,2.88f,26.10f), Quaternion.Euler(0f,270f,0f));
 		parkarea.transform.position = new Vector3 (49.17f, 2.51f, 25.26f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 0, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
 		transform.rotation=Quaternion.Euler (0f, 270, 0f);
 	}
 	public void level100(){
-		GameObject cargo=Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-24.96f,2.88f,37.27681f), Quaternion.Euler(0f,180f,0f)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3(-24.96f,2.88f,37.27681f), Quaternion.Euler(0f,180f,0f));
 		parkarea.transform.position = new Vector3 (42.75f, 2.51f, 62.52f);
 		parkarea.transform.rotation = Quaternion.Euler (0f, 90, 0);
 		parkarea.transform.localScale = new Vector3 (0.45f, 1f, 1.12f);
