@@ -101,7 +101,7 @@ public class GameManager : MonoBehaviour
     /// </summary>
     public void levelMange()
     {
-        int level=(PlayerPrefs.GetInt("level"));
+        int level=PlayerPrefs.GetInt("level");
 
         switch (level)
         {
