@@ -5,7 +5,7 @@ using Xunit;
 // The engine stand-in is static, as Unity's is, so the tests run one at a time.
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
-/// <summary>The game's jobs, each through the example's own scene, as the example runs it.</summary>
+/// <summary>What the game does, each part through the example's own scene, as the example runs it.</summary>
 public class GameTests
 {
 	public GameTests ()
